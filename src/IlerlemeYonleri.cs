@@ -1,8 +1,5 @@
 using Zenbemex.Configuration;
-using tesseractsharp;
-using Zenbemex.Internals;
 using System.Windows.Forms;
-using Zenbemex.ProcessKeys;
 
 namespace Zenbemex
 {

@@ -306,12 +306,11 @@ namespace Zenbemex
         }
         private void editInfo_Click(object sender, EventArgs e)
         {
-            AboutBox about = new AboutBox();
-            about.ShowDialog();
+            AppController.Current.ShowAbout();
         }
         private void editOptions_Click(object sender, EventArgs e)
         {
-            Options.ShowOptions();
+            AppController.Current.ShowOptions();
         }
         private void editClose_MouseHover(object sender, EventArgs e)
         {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Zenbemex.Providers;
 using Zenbemex.Properties;
-using Zenbemex.Settings;
 
 namespace Zenbemex
 {

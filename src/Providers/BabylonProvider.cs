@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Zenbemex.Settings;
 using Zenbemex.Properties;
 using Zenbemex.Providers;
 using Zenbemex.Parsers;

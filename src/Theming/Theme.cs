@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 using Zenbemex.Properties;
 
@@ -52,6 +54,25 @@ namespace Zenbemex.Theming
         /// built on each read.
         /// </summary>
         public virtual Color TransparencyKey { get { return new Bitmap(BackgroundImage).GetPixel(0, 0); } }
+
+        static String loaderGifPath;
+
+        /// <summary>
+        /// The loader animation, written to disk once so the loading page's img tag can point to it
+        /// by file path.
+        /// </summary>
+        public String LoaderGifPath
+        {
+            get
+            {
+                if (loaderGifPath == null)
+                {
+                    loaderGifPath = Path.GetTempFileName() + ".gif";
+                    Resources.loader.Save(loaderGifPath, ImageFormat.Gif);
+                }
+                return loaderGifPath;
+            }
+        }
 
         /// <summary>
         /// Lists that show Theme objects display Name.

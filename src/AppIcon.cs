@@ -3,13 +3,11 @@ using System.Windows.Forms;
 using System.Drawing;
 namespace Zenbemex
 {
-    public class SozlukIcon : IDisposable
+    public class AppIcon : IDisposable
     {
-        Sozluk sozluk;
         NotifyIcon icon;
-        public SozlukIcon(Sozluk sozluk) {
-            EventHandler f = (sender, e) => sozluk.ShowResult();
-            this.sozluk = sozluk;
+        public AppIcon() {
+            EventHandler f = (sender, e) => AppController.Current.ShowSearchForm();
             icon = new NotifyIcon();
             icon.BalloonTipText = "Arama yapmak için:\r\nBir kelimeyi seçip/işaretleip hızlıca iki kez Ctrl tuşuna basın.\r\nYa da aramak istediğiniz kelimenin üzerine fare işaretçisini getirip bir eliniz Ctrl tuşuna basılı tutarken farenin sağ tuşuna tıklayın. ";
             icon.BalloonTipTitle = "Zenbemex Sözlük";
@@ -17,11 +15,11 @@ namespace Zenbemex
             icon.Icon = Icon.FromHandle(Properties.Resources.Search.GetHicon());
             icon.ContextMenu = new ContextMenu(new[] { 
                 new MenuItem("Aç", f),
-                new MenuItem("Hakkında", (sender, e) => new AboutBox().ShowDialog()), 
+                new MenuItem("Hakkında", (sender, e) => AppController.Current.ShowAbout()), 
                 new MenuItem("-"),
                 new MenuItem("Çıkış", (sender, e) => Application.Exit())   
             });
-            icon.DoubleClick += (sender, e) => sozluk.ShowResult();
+            icon.DoubleClick += f;
             // Only clicking the balloon saves acceptance; letting it time out or closing it makes
             // the hint reappear on the next start.
             icon.BalloonTipClicked += (sender, e) => {

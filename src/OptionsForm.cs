@@ -6,12 +6,12 @@ using Zenbemex.Theming;
 using Zenbemex.Properties;
 
 namespace Zenbemex {
-    public partial class Options : Form {
+    public partial class OptionsForm : Form {
         /// <summary>
         /// The constructor is private, so the form is only built by ShowOptions, which keeps and
         /// reuses a single instance.
         /// </summary>
-        private Options() {
+        private OptionsForm() {
             InitializeComponent();
             cmbThemes.Items.AddRange(ThemeCollection.Current.Keys.ToList<string>().ToArray());
         }
@@ -23,18 +23,15 @@ namespace Zenbemex {
         private void buttonSave_Click(object sender, EventArgs e) {
             Settings.Default.Theme = cmbThemes.SelectedItem.ToString();
             Settings.Default.Save();
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
-        static Options form;
+        static OptionsForm form;
 
-        public static void ShowOptions() {
+        public static DialogResult ShowOptions() {
             if(form == null)
-                form = new Options();
-            form.ShowDialog();
-            // The theme is reapplied after the modal dialog closes, whether the user saved or
-            // cancelled.
-            Program.ApplyTheme();
+                form = new OptionsForm();
+            return form.ShowDialog();
         }
     }
 }

@@ -1,5 +1,5 @@
 namespace Zenbemex {
-    partial class Options {
+    partial class OptionsForm {
         /// <summary>
         /// Required designer variable.
         /// </summary>

@@ -1,0 +1,4 @@
+namespace Zenbemex.Themes
+{
+    public abstract class Theme : Zenbemex.Theming.Theme { }
+}
