@@ -13,10 +13,8 @@ if command -v trayer >/dev/null; then
     trayer --edge top --align right --widthtype pixel --width 100 --height 24 >/dev/null 2>&1 &
     pids="$pids $!"
 fi
+trap 'kill $pids 2>/dev/null' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done
 sleep 1
 export http_proxy=http://127.0.0.1:$port/
 "$@"
-rc=$?
-kill $pids 2>/dev/null
-exit $rc
