@@ -4,6 +4,7 @@ using Xunit;
 using Zenbemex.Logging;
 using Zenbemex.Parsers;
 using Zenbemex.Properties;
+using Zenbemex.Providers;
 
 namespace Zenbemex.Tests
 {
@@ -84,6 +85,28 @@ namespace Zenbemex.Tests
             Assert.Equal("<table class=\"zr\"><tr><td>kitap</td><td>book</td></tr></table>\r\n<br>\r\n",
                 new ZarganResultParser().GetResult(page));
             Assert.StartsWith("Sonuç bulunamadı!", new ZarganResultParser().GetResult("<p>Sonuç yok.</p>"));
+        }
+
+        class MissingPageProvider : OnlineProvider
+        {
+            public override string Name { get { return "Yok"; } }
+            protected override ResultParser Parser { get { return new ZarganResultParser(); } }
+            public override System.Uri GetURL(string query) { return new System.Uri("http://www.zargan.com/yok.asp?Sozcuk=" + query); }
+        }
+
+        [Fact]
+        public void FailedDownloadCompletesWithItsError()
+        {
+            Ui.Run(() =>
+            {
+                Provider.SearchCompletedEventArgs completed = null;
+                var provider = new MissingPageProvider();
+                provider.SearchCompleted += e => completed = e;
+                provider.Query("kitap");
+                Assert.True(Ui.WaitUntil(() => completed != null));
+                Assert.True(completed.HasError);
+                Assert.Contains("404", completed.ResultMessage);
+            });
         }
     }
 }
