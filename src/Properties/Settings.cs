@@ -3,7 +3,7 @@ using System.Configuration;
 namespace Zenbemex.Properties
 {
     /// <summary>
-    /// The program's settings. User settings are saved per user; all of them can be changed in
+    /// The program's settings. User settings are saved per user; AppWebSite is set in
     /// Sozluk.exe.config.
     /// </summary>
     internal sealed class Settings : ApplicationSettingsBase
@@ -13,6 +13,18 @@ namespace Zenbemex.Properties
         public static Settings Default
         {
             get { return defaultInstance; }
+        }
+
+        /// <summary>
+        /// Mono's settings provider writes a user setting that was not set as empty, so each one
+        /// is set again before saving.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+                if (property.Attributes[typeof(UserScopedSettingAttribute)] != null)
+                    this[property.Name] = this[property.Name];
+            base.Save();
         }
 
         /// <summary>
