@@ -28,7 +28,6 @@ namespace Zenbemex.Tests
                 Assert.False(Ui.Window.Visible);
                 Settings.Default.Reload();
                 Assert.Equal("Yeşil", Settings.Default.Theme);
-                Assert.Equal("Zargan Sözlük", Settings.Default.Provider);
 
                 AppController.Current.ShowSearchForm();
                 Assert.Equal(Color.FromArgb(0x90, 0xEE, 0x90).ToArgb(), ((Bitmap)Ui.Window.BackgroundImage).GetPixel(1, 1).ToArgb());

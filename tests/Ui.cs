@@ -74,12 +74,12 @@ namespace Zenbemex.Tests
         }
 
         /// <summary>
-        /// Pumps messages until condition holds or ten seconds pass.
+        /// Pumps messages until condition holds or the time (ten seconds by default) passes.
         /// </summary>
-        public static bool WaitUntil(Func<bool> condition)
+        public static bool WaitUntil(Func<bool> condition, int milliseconds = 10000)
         {
             var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < 10000)
+            while (!condition() && watch.ElapsedMilliseconds < milliseconds)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -90,17 +90,6 @@ namespace Zenbemex.Tests
         public static void Pump(int milliseconds)
         {
             WaitUntil(() => false, milliseconds);
-        }
-
-        static bool WaitUntil(Func<bool> condition, int milliseconds)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < milliseconds)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return condition();
         }
 
         /// <summary>
