@@ -10,7 +10,7 @@ namespace Zenbemex.Tests
         const int KeyDown = 0x100, KeyUp = 0x101, RightButtonDown = 0x204, LControl = 162;
 
         /// <summary>
-        /// A window of another program, active, holding the word.
+        /// A window of the test's own process, standing in for another program's, active, holding the word.
         /// </summary>
         static Form ShowWindow(Control content)
         {

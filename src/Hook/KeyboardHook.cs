@@ -11,7 +11,6 @@ namespace Zenbemex.Hook
     {
         public enum Parameters
         {
-            None,
             /// <summary>
             /// Every key goes on to the next hook, whatever a handler sets.
             /// </summary>
@@ -45,13 +44,11 @@ namespace Zenbemex.Hook
         const int WM_SYSKEYDOWN = 0x104;
         const int WM_SYSKEYUP = 0x105;
 
-        readonly bool passAllKeys;
         readonly HookManager.HookProc hookProc;
         IntPtr hookHandle;
 
         public KeyboardHook(Parameters parameters)
         {
-            passAllKeys = parameters == Parameters.PassAllKeysToNextApp;
             hookProc = HookProc;
             hookHandle = HookManager.SetHook(HookManager.WH_KEYBOARD_LL, hookProc);
         }
@@ -71,7 +68,6 @@ namespace Zenbemex.Hook
                 }
                 else if ((message == WM_KEYUP || message == WM_SYSKEYUP) && KeyUp != null)
                     KeyUp(this, e);
-                if (e.Handled && !passAllKeys) return new IntPtr(1);
             }
             return HookManager.CallNextHookEx(hookHandle, nCode, wParam, lParam);
         }

@@ -21,12 +21,10 @@ namespace tessnet2
 
     public class Tesseract
     {
-        private string dataPath;
         private string language;
 
         public void Init(string dataPath, string language, bool numericMode)
         {
-            this.dataPath = dataPath;
             this.language = language;
         }
 
@@ -36,17 +34,7 @@ namespace tessnet2
             string tsv;
             try
             {
-                if (rect == Rectangle.Empty)
-                {
-                    image.Save(file, ImageFormat.Png);
-                }
-                else
-                {
-                    using (Bitmap part = image.Clone(rect, image.PixelFormat))
-                    {
-                        part.Save(file, ImageFormat.Png);
-                    }
-                }
+                image.Save(file, ImageFormat.Png);
                 tsv = RunTesseract(file);
             }
             finally
@@ -58,13 +46,7 @@ namespace tessnet2
 
         private string RunTesseract(string file)
         {
-            string arguments = "\"" + file + "\" stdout -l " + language;
-            if (dataPath != null)
-            {
-                arguments += " --tessdata-dir \"" + dataPath + "\"";
-            }
-            arguments += " tsv";
-            var startInfo = new ProcessStartInfo("tesseract", arguments)
+            var startInfo = new ProcessStartInfo("tesseract", "\"" + file + "\" stdout -l " + language + " tsv")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
