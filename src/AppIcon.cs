@@ -40,6 +40,8 @@ namespace Zenbemex
             // passes over the tray.
             icon.Visible = false;
             icon.Icon = null;
+            icon.ContextMenu.Dispose();
+            icon.Dispose();
         }
     }
 }

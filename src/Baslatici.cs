@@ -21,7 +21,7 @@ namespace Zenbemex {
                 fileName = Command;
             // Disposing the Process only releases this object. The started process keeps running.
             using(Process p = new Process()) {
-                p.StartInfo = new ProcessStartInfo(fileName, Arguments);
+                p.StartInfo = IsWebAddress ? new ProcessStartInfo(fileName) : new ProcessStartInfo(fileName, Arguments);
                 p.Start();
             }
         }

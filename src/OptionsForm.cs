@@ -21,7 +21,8 @@ namespace Zenbemex {
         }
 
         private void buttonSave_Click(object sender, EventArgs e) {
-            Settings.Default.Theme = cmbThemes.SelectedItem.ToString();
+            if (cmbThemes.SelectedItem != null)
+                Settings.Default.Theme = cmbThemes.SelectedItem.ToString();
             Settings.Default.Save();
             DialogResult = DialogResult.OK;
         }

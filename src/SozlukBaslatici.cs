@@ -15,6 +15,7 @@ namespace Zenbemex {
         public SozlukBaslatici() {
             client = new WebClient();
             client.Encoding = Encoding.UTF8;
+            client.DownloadStringCompleted += new DownloadStringCompletedEventHandler(client_DownloadStringCompleted);
         }
 
         public override bool IsBusy {
@@ -36,11 +37,10 @@ namespace Zenbemex {
 
         public override void Execute() {
             IsBusy = true;
-            client.DownloadStringCompleted += new DownloadStringCompletedEventHandler(client_DownloadStringCompleted);
             try {
                 // Returns at once. Result is set later in client_DownloadStringCompleted, so
                 // callers must wait for IsBusy to turn false before reading it.
-                client.DownloadStringAsync(new Uri(string.Format("{0}{1}", Command, Arguments)), "Sozluk");
+                client.DownloadStringAsync(new Uri(string.Format("{0}{1}", Command, Uri.EscapeDataString(Arguments))), "Sozluk");
             } catch(Exception ex) {
                 MessageBox.Show(string.Format("Web sayfası download edilirken hata oluştu: {0}", ex.Message));
                 throw;
@@ -60,10 +60,10 @@ namespace Zenbemex {
                     result = trimmed;
                 } else
                     result = "Sonuç bulunamadı! Lütfen internet bağlantınızı kontrol edin.";
-            } catch {
-                throw;
+            } catch(Exception ex) {
+                // A failed download throws on e.Result: its error becomes the Result.
+                result = string.Format("Web sayfası download edilirken hata oluştu: {0}", (e.Error ?? ex).Message);
             }
-            // IsBusy is cleared only when the handler gets through without an exception.
             IsBusy = false;
         }
     }

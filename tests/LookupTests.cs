@@ -108,5 +108,18 @@ namespace Zenbemex.Tests
                 Assert.Contains("404", completed.ResultMessage);
             });
         }
+
+        [Fact]
+        public void FailedDownloadLeavesTheLauncherIdleWithItsError()
+        {
+            Ui.Run(() =>
+            {
+                var sozluk = (Baslatici<string>)System.Activator.CreateInstance(typeof(MainWindow).Assembly.GetType("Zenbemex.SozlukBaslatici"));
+                sozluk.Arguments = "kitap";
+                sozluk.Execute();
+                Assert.True(Ui.WaitUntil(() => !sozluk.IsBusy));
+                Assert.Contains("404", sozluk.Result);
+            });
+        }
     }
 }

@@ -15,7 +15,9 @@ namespace Zenbemex.Grabbing
 
         public override bool Grab() {
             OcrReader reader = new OcrReader();
-            List<Word> words = reader.Read(CaptureScreenShot(MouseLocation));
+            List<Word> words;
+            using (Bitmap shot = CaptureScreenShot(MouseLocation))
+                words = reader.Read(shot);
             // Only words on the line whose LineIndex equals lineCount / 2 are kept. For example,
             // three lines give index 1.
             var lineCount = words.GroupBy(x => x.LineIndex).Count();
@@ -54,6 +56,7 @@ namespace Zenbemex.Grabbing
             }
 
             var resized = new Bitmap(b, new Size(box.Width * 3, box.Height * 3));
+            b.Dispose();
             return resized;
         }
     }

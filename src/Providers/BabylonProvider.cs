@@ -23,7 +23,7 @@ namespace Zenbemex.Providers
 
 		public override Uri GetURL(string query)
 		{
-			return new Uri(string.Format("http://info.babylon.com/cgi-bin/info.cgi?lang=13&ot=2&layout=combo2.html&n=10&keeplang=13&word={0}", query));
+			return new Uri(string.Format("http://info.babylon.com/cgi-bin/info.cgi?lang=13&ot=2&layout=combo2.html&n=10&keeplang=13&word={0}", Uri.EscapeDataString(query)));
 		}
 	}
 }
