@@ -35,7 +35,7 @@ namespace Zenbemex
             win = new SearcherForm();
 
             kbGrabHelper = new KeyboardGrabHelper();
-            kbGrabHelper.KeyDoubleClicked += kbGrabber_KeyDoubleClicked;
+            kbGrabHelper.KeyDoubleClicked += kbGrabHelper_KeyDoubleClicked;
 
 
             mGrabHelper = new MouseGrabHelper();
@@ -46,19 +46,19 @@ namespace Zenbemex
         {
             TryShowResult(new MouseGrabber() { MouseLocation = e.MouseLocation });
         }
-        private void kbGrabber_KeyDoubleClicked(EventArgs e)
+        private void kbGrabHelper_KeyDoubleClicked(EventArgs e)
         {
             if (win.Visible) win.HideForm();
 
             else TryShowResult(new KeyboardGrabber());
         }
 
-        private void TryShowResult(Grabber gb)
+        private void TryShowResult(Grabber grabber)
         {
             lock (lockObject)
             {
-                if (gb.Grab())
-                    win.ShowResult(gb.GrabbedWords);
+                if (grabber.Grab())
+                    win.ShowResult(grabber.GrabbedWords);
                 else win.ShowResult(null);
             }
         }
@@ -68,14 +68,14 @@ namespace Zenbemex
         }
         public void ShowOptions()
         {
-            if (OptionsForm.ShowOptions() == System.Windows.Forms.DialogResult.OK) win.HideForm();
+            if (OptionsForm.ShowOptions() == DialogResult.OK) win.HideForm();
         }
 
         public void ShowAbout()
         {
             if (AppConfig.Current.IsConnected)
             {
-                System.Diagnostics.Process.Start(Zenbemex.Configuration.AppConfig.Current.AppWebSite);
+                System.Diagnostics.Process.Start(AppConfig.Current.AppWebSite);
             }
             else AboutForm.ShowAbout();
         }
