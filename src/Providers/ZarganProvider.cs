@@ -21,7 +21,7 @@ namespace Zenbemex.Providers {
 		}
 		
 		public override Uri GetURL(string query) {
-			return new Uri(("http://www.zargan.com/sozluk.asp?Sozcuk=" + Uri.EscapeDataString(query)));
+			return new Uri("http://www.zargan.com/sozluk.asp?Sozcuk=" + Uri.EscapeDataString(query));
 		}
 		
 		protected override ResultParser Parser {
