@@ -50,14 +50,13 @@ namespace Zenbemex {
         void client_DownloadStringCompleted(object sender, DownloadStringCompletedEventArgs e) {
             try {
                 // Non-breaking space entities are removed before the marker search.
-                string tsonuc = e.Result.Replace("&nbsp;", "");
-                int start = tsonuc.IndexOf("<div id=\"translations\">");
-                int end = tsonuc.LastIndexOf("<!-- id=translations -->");
+                string page = e.Result.Replace("&nbsp;", "");
+                int start = page.IndexOf("<div id=\"translations\">");
+                int end = page.LastIndexOf("<!-- id=translations -->");
                 if(start > -1 && end > -1 ) {
                     // The slice starts at the opening div and stops just before the closing marker
                     // comment, which is excluded.
-                    string trimmed = tsonuc.Substring(start, end - start);
-                    result = trimmed;
+                    result = page.Substring(start, end - start);
                 } else
                     result = "Sonuç bulunamadı! Lütfen internet bağlantınızı kontrol edin.";
             } catch(Exception ex) {
