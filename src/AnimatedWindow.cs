@@ -1,7 +1,6 @@
 using System.Threading;
 using System.Drawing;
 using System.Windows.Forms;
-using OCR;
 
 namespace Zenbemex {
     /// <summary>
@@ -39,13 +38,13 @@ namespace Zenbemex {
 
                 // The window moves 10 px every 6 ms on the calling thread, blocking it meanwhile.
                 // Mini (65) to Full (300) takes 23 steps up to 295 and then clamps, about 140 ms.
-                int incCount = 0;
-                if (currentHeight > targetHeight) incCount = -10;
-                else if (currentHeight < targetHeight) incCount = 10;
+                int step = 0;
+                if (currentHeight > targetHeight) step = -10;
+                else if (currentHeight < targetHeight) step = 10;
 
-                if (incCount != 0)
+                if (step != 0)
                     while (Height != targetHeight) {
-                        var possibleHeight = Height + incCount;
+                        var possibleHeight = Height + step;
                         // The clamp is what ends the loop. Steps of 10 from 65 never land exactly
                         // on 300, so without it Height would never equal the target.
                         if (((targetHeight > currentHeight) && possibleHeight > targetHeight) ||
@@ -128,8 +127,8 @@ namespace Zenbemex {
         }
 
         bool drag = false;
-        int difWidth = 0;
-        int difHeight = 0;
+        int offsetX = 0;
+        int offsetY = 0;
         SizeFormat sizeFormat;
 
         public AnimatedWindow() {
@@ -162,7 +161,7 @@ namespace Zenbemex {
             if (drag && e.Button == MouseButtons.Left) {
                 // Screen coordinates are used, since client coordinates shift as the form itself
                 // moves.
-                this.DesktopLocation = new Point(Control.MousePosition.X - difWidth, Control.MousePosition.Y - difHeight);
+                this.DesktopLocation = new Point(Control.MousePosition.X - offsetX, Control.MousePosition.Y - offsetY);
              }
         }
 
@@ -171,8 +170,8 @@ namespace Zenbemex {
                 drag = true;
                 // Stores the cursor's offset from the window corner so dragging does not make the
                 // window jump under the cursor.
-                difWidth = Control.MousePosition.X - this.DesktopLocation.X;
-                difHeight = Control.MousePosition.Y - this.DesktopLocation.Y;
+                offsetX = Control.MousePosition.X - this.DesktopLocation.X;
+                offsetY = Control.MousePosition.Y - this.DesktopLocation.Y;
                 this.Cursor = Cursors.Hand;
             }
         }
