@@ -29,9 +29,9 @@ namespace Zenbemex
 			browser.LoadDocument(string.Format("<html><head>{0}</head><body>{1}</body></html>", Theme.CssStyle, resultText));
 		}
 
-		private void provider_SearchProgressChanged(Provider.SearchProgressChangedEventArgs percentage)
+		private void provider_SearchProgressChanged(Provider.SearchProgressChangedEventArgs e)
 		{
-			if (!this.Visible) percentage.Cancel = true;
+			if (!this.Visible) e.Cancel = true;
 		}
 
 		private void provider_SearchStarted(EventArgs e)
