@@ -7,19 +7,19 @@ namespace Zenbemex
     {
         NotifyIcon icon;
         public AppIcon() {
-            EventHandler f = (sender, e) => AppController.Current.ShowSearchForm();
+            EventHandler open = (sender, e) => AppController.Current.ShowSearchForm();
             icon = new NotifyIcon();
             icon.BalloonTipText = "Arama yapmak için:\r\nBir kelimeyi seçip/işaretleip hızlıca iki kez Ctrl tuşuna basın.\r\nYa da aramak istediğiniz kelimenin üzerine fare işaretçisini getirip bir eliniz Ctrl tuşuna basılı tutarken farenin sağ tuşuna tıklayın. ";
             icon.BalloonTipTitle = "Zenbemex Sözlük";
             icon.Text = "Zenbemex Sözlük";
             icon.Icon = Icon.FromHandle(Properties.Resources.Search.GetHicon());
             icon.ContextMenu = new ContextMenu(new[] { 
-                new MenuItem("Aç", f),
+                new MenuItem("Aç", open),
                 new MenuItem("Hakkında", (sender, e) => AppController.Current.ShowAbout()), 
                 new MenuItem("-"),
                 new MenuItem("Çıkış", (sender, e) => Application.Exit())   
             });
-            icon.DoubleClick += f;
+            icon.DoubleClick += open;
             // Only clicking the balloon saves acceptance; letting it time out or closing it makes
             // the hint reappear on the next start.
             icon.BalloonTipClicked += (sender, e) => {
