@@ -13,7 +13,7 @@ namespace Zenbemex {
         /// </summary>
         private OptionsForm() {
             InitializeComponent();
-            cmbThemes.Items.AddRange(ThemeCollection.Current.Keys.ToList<string>().ToArray());
+            cmbThemes.Items.AddRange(ThemeCollection.Current.Keys.ToArray());
         }
 
         private void Options_Load(object sender, EventArgs e) {
