@@ -176,6 +176,10 @@ namespace Zenbemex
         #region events
 
 
+        /// <summary>
+        /// This handler is also attached to the browser and the form, so Enter and Escape work
+        /// while focus is in the results.
+        /// </summary>
         private void tb_KeyDown(object sender, KeyEventArgs e)
         {
             // Arguments is refreshed on every key, Enter included, so LoadResult always searches
@@ -207,10 +211,6 @@ namespace Zenbemex
         }
        
         #endregion
-        /// <summary>
-        /// This handler is also attached to the browser and the form, so Enter and Escape work
-        /// while focus is in the results.
-        /// </summary>
         protected void LoadResult()
         {
             try
