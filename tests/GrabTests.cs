@@ -1,13 +1,14 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
+using Zenbemex.Hook;
 using Zenbemex.Properties;
 
 namespace Zenbemex.Tests
 {
     public class GrabTests
     {
-        const int KeyDown = 0x100, KeyUp = 0x101, RightButtonDown = 0x204, LControl = 162;
+        const int KeyDown = 0x100, KeyUp = 0x101, RightButtonDown = 0x204, LControl = KeyboardHook.LCONTROL_KEY;
 
         /// <summary>
         /// A window of the test's own process, standing in for another program's, active, holding the word.

@@ -6,6 +6,7 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
+using Zenbemex.Hook;
 using Zenbemex.Properties;
 
 namespace Zenbemex.Tests
@@ -116,7 +117,7 @@ namespace Zenbemex.Tests
         /// </summary>
         public static bool Key(int message, int virtualKey)
         {
-            return DeliverHookEvent(13, new IntPtr(message), new[] { virtualKey, 0, 0, 0, 0, 0 }) != IntPtr.Zero;
+            return DeliverHookEvent(HookManager.WH_KEYBOARD_LL, new IntPtr(message), new[] { virtualKey, 0, 0, 0, 0, 0 }) != IntPtr.Zero;
         }
 
         /// <summary>
@@ -124,7 +125,7 @@ namespace Zenbemex.Tests
         /// </summary>
         public static bool Mouse(int message, System.Drawing.Point point)
         {
-            return DeliverHookEvent(14, new IntPtr(message), new[] { point.X, point.Y, 0, 0, 0, 0, 0, 0 }) != IntPtr.Zero;
+            return DeliverHookEvent(HookManager.WH_MOUSE_LL, new IntPtr(message), new[] { point.X, point.Y, 0, 0, 0, 0, 0, 0 }) != IntPtr.Zero;
         }
     }
 }
