@@ -30,7 +30,7 @@ namespace Zenbemex.Tests
                 Assert.Equal("Yeşil", Settings.Default.Theme);
 
                 AppController.Current.ShowSearchForm();
-                Assert.Equal(Color.FromArgb(0x90, 0xEE, 0x90).ToArgb(), ((Bitmap)Ui.Window.BackgroundImage).GetPixel(1, 1).ToArgb());
+                Assert.Equal(Color.LightGreen.ToArgb(), ((Bitmap)Ui.Window.BackgroundImage).GetPixel(1, 1).ToArgb());
             });
         }
 
